@@ -9,6 +9,35 @@ namespace Kingdom_Hearts_2_Editor__PS2_
 {
     public partial class Form1 : Form
     {
+        private string fileToPatch;
+        private string destinationPath;
+        private string zipPath;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Unpacks the chosen save state into a working folder named after it in the temporary
+        /// folder. The handlers edit its eeMemory.bin, and createZipBtn_Click packs the folder back.
+        /// </summary>
+        private void openSaveStateBtn_Click(object sender, EventArgs e)
+        {
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                string folder = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(ofd.FileName));
+                // ExtractToDirectory throws if the folder is already there. The fields are set only
+                // after it succeeds, so a failed open leaves the editor as it was.
+                System.IO.Compression.ZipFile.ExtractToDirectory(ofd.FileName, folder);
+
+                zipPath = ofd.FileName;
+                destinationPath = folder;
+                fileToPatch = Path.Combine(folder, "eeMemory.bin");
+                textBox1.Text = zipPath;
+            }
+        }
+
         /// <summary>
         /// Looks up the list entry on the clicked line. The first three characters of the line are
         /// read as a decimal index, and the index times a per-region record size, added to a fixed

@@ -1,0 +1,153 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Kingdom_Hearts_2_Editor__PS2_;
+using Xunit;
+
+namespace Tests
+{
+    public class EditorTests : Editor
+    {
+        [Fact]
+        public void StartsWithTheNumberedLinesInEveryList()
+        {
+            for (int list = 1; list <= 5; list++)
+                Assert.Equal(Enumerable.Range(0, 10).Select(i => i.ToString("000")), Get<RichTextBox>("list" + list + "RTB").Lines);
+        }
+
+        [Fact]
+        public void ItemListButtonsShareOneWindow()
+        {
+            Click("itemListPage1Btn_Click");
+            Click("itemListPage3Btn_Click");
+            Form2itemList1 window = Application.OpenForms.OfType<Form2itemList1>().Single();
+            Assert.Equal("Item list", window.Text);
+            window.Close();
+        }
+
+        [Fact]
+        public void HelpButtonsShowTheirMessages()
+        {
+            Assert.StartsWith("PCSX2 compatibility info...: This editor will work fine", Click("compatibilityBtn_Click").Single());
+            Assert.StartsWith("Important stat info!: To edit the HP and MP", Click("statInfoBtn_Click").Single());
+            Assert.StartsWith("Important!: Having this box checked", Click("disableMessageList1ChkBox_Click").Single());
+        }
+
+        [Fact]
+        public void CompatibilityFixChangesOnlyPCSX2Ini()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string ini = "[EmuCore]\nSavestateCompressionType = 2\nSavestateZstdCompression = true\nOther = 2\n";
+            string pcsx2 = Path.Combine(folder, "PCSX2.ini"), other = Path.Combine(folder, "other.ini");
+            File.WriteAllText(pcsx2, ini);
+            File.WriteAllText(other, ini);
+
+            Assert.StartsWith("Important!: Have finished editing", Click("compatibilityFixBtn_Click", "OK", pcsx2).Last());
+            Assert.Equal(ini.Replace("Type = 2", "Type = 1").Replace("= true", "= false"), File.ReadAllText(pcsx2));
+
+            Assert.StartsWith("Error: This doesn't seem to be the correct file.", Click("compatibilityFixBtn_Click", "OK", other).Last());
+            Assert.Equal(ini, File.ReadAllText(other));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void OpensTheSaveState()
+        {
+            Assert.Single(Click("openSaveStateBtn_Click", ""));
+            Assert.Equal("", Get<TextBox>("textBox1").Text);
+
+            Open("regionUSAChkBox");
+            Assert.Equal(p2s, Get<TextBox>("textBox1").Text);
+            Assert.Equal(32 * 1024 * 1024, new FileInfo(Memory).Length);
+        }
+
+        [Fact]
+        public void EveryJobWaitsForAnOpenSaveState()
+        {
+            foreach (string handler in new[] { "list1RTB_Click", "list2RTB_Click", "list3RTB_Click", "list4RTB_Click", "list5RTB_Click",
+                "list3SaveBtn_Click", "list4SaveBtn_Click", "list5SaveBtn_Click",
+                "item1SaveBtn_Click_1", "createZipBtn_Click" })
+                Assert.Equal("Error: Open your PCSX2 save state file first", Click(handler).Single());
+        }
+
+        [Fact]
+        public void List3SavesHPAndMP()
+        {
+            byte[] memory = Open("regionUSAChkBox");
+            SaveWithoutLookUp(memory, 3);
+            LookUpAndSave(memory, 3, 2, 29963576 + 2 * 600, ("list3_1NUD", 0, 1), ("list3_2NUD", 4, 1), ("list3_3NUD", 384, 1), ("list3_4NUD", 388, 1));
+        }
+
+        [Fact]
+        public void List4SavesTheStock()
+        {
+            byte[] memory = Open("regionJapanChkBox");
+            LookUpAndSave(memory, 4, 7, 3338415 + 7, ("list4_StockAmountNUD", 0, 1));
+        }
+
+        [Fact]
+        public void List5FindsItsTableByTheProbeByte()
+        {
+            byte[] memory = Open("regionJapanChkBox");
+            Assert.NotEqual(0, memory[30260180]);
+            LookUpAndSave(memory, 5, 3, 30260116 + 3 * 0x18, ("list5_howStrongNUD", 0, 1), ("list5_costNUD", 8, 2));
+
+            memory[30260180] = 0;
+            File.WriteAllBytes(Memory, memory);
+            LookUpAndSave(memory, 5, 3, 30260180 + 3 * 0x18, ("list5_howStrongNUD", 0, 1), ("list5_costNUD", 8, 2));
+        }
+
+        [Fact]
+        public void SavesTheMoneyForEachRegion()
+        {
+            byte[] memory = Open("regionUSAChkBox");
+            Get<NumericUpDown>("item1_MunnyNUD").Value = 4000000000;
+            Assert.StartsWith("Finished saving: ", Click("item1SaveBtn_Click_1").Single());
+            System.BitConverter.GetBytes(4000000000).CopyTo(memory, 3407456);
+            AssertMemory(memory);
+
+            Get<CheckBox>("regionUSAChkBox").Checked = false;
+            Get<CheckBox>("regionJapanChkBox").Checked = true;
+            Get<NumericUpDown>("item1_MunnyNUD").Value = 123456;
+            Click("item1SaveBtn_Click_1");
+            System.BitConverter.GetBytes(123456u).CopyTo(memory, 3334000);
+            AssertMemory(memory);
+        }
+
+        [Fact]
+        public void CreatesTheNewSaveStateAndCloses()
+        {
+            byte[] memory = Open("regionJapanChkBox");
+            LookUpAndSave(memory, 4, 1, 3338415 + 1, ("list4_StockAmountNUD", 0, 1));
+            byte[] old = File.ReadAllBytes(p2s);
+
+            Assert.Equal("Saving canceled...", Click("createZipBtn_Click", "Cancel").Last().Split(':')[0]);
+            Assert.Equal(old, File.ReadAllBytes(p2s));
+            Assert.True(Directory.Exists(WorkingFolder));
+
+            Assert.Equal(new[] { "Continue patching?...", "Important!" }, Click("createZipBtn_Click", "OK").Select(m => m.Split(':')[0]));
+            Application.DoEvents(); // takes the quit that Application.Exit posted, which would end the next dialog at once
+            Assert.True(form.IsDisposed);
+            Assert.False(Directory.Exists(WorkingFolder));
+            using (var zip = System.IO.Compression.ZipFile.OpenRead(p2s))
+            using (var saved = new MemoryStream())
+            {
+                zip.GetEntry("eeMemory.bin").Open().CopyTo(saved);
+                Assert.True(memory.SequenceEqual(saved.ToArray()));
+            }
+        }
+
+        [Fact]
+        public void ClosingWithoutCreatingAsksFirst()
+        {
+            Open("regionUSAChkBox");
+            Assert.Equal(new[] { "Continue closing?...", "Closing canceled..." }, Answer(form.Close, "Cancel").Select(m => m.Split(':')[0]));
+            Assert.False(form.IsDisposed);
+            Assert.True(Directory.Exists(WorkingFolder));
+
+            Answer(form.Close, "OK");
+            Assert.True(form.IsDisposed);
+            Assert.False(Directory.Exists(WorkingFolder));
+        }
+    }
+}
