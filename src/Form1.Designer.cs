@@ -248,6 +248,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             this.nameList1TxtBox = new System.Windows.Forms.TextBox();
             this.addrList1TxtBox = new System.Windows.Forms.TextBox();
             this.disableMessageList1ChkBox = new System.Windows.Forms.CheckBox();
+            this.list1SaveBtn = new System.Windows.Forms.Button();
             this.list1Search1NUD = new System.Windows.Forms.NumericUpDown();
             this.list1Search2NUD = new System.Windows.Forms.NumericUpDown();
             this.list1Search3NUD = new System.Windows.Forms.NumericUpDown();
@@ -283,6 +284,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             this.nameList2TxtBox = new System.Windows.Forms.TextBox();
             this.addrList2TxtBox = new System.Windows.Forms.TextBox();
             this.disableMessageList2ChkBox = new System.Windows.Forms.CheckBox();
+            this.list2SaveBtn = new System.Windows.Forms.Button();
             this.list2Search1NUD = new System.Windows.Forms.NumericUpDown();
             this.list2Search2NUD = new System.Windows.Forms.NumericUpDown();
             this.list2Search3NUD = new System.Windows.Forms.NumericUpDown();
@@ -422,6 +424,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             this.tabPage1.Controls.Add(this.nameList1TxtBox);
             this.tabPage1.Controls.Add(this.addrList1TxtBox);
             this.tabPage1.Controls.Add(this.disableMessageList1ChkBox);
+            this.tabPage1.Controls.Add(this.list1SaveBtn);
             this.tabPage1.Controls.Add(this.list1Search1NUD);
             this.tabPage1.Controls.Add(this.list1Search2NUD);
             this.tabPage1.Controls.Add(this.list1Search3NUD);
@@ -468,6 +471,11 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             this.disableMessageList1ChkBox.Name = "disableMessageList1ChkBox";
             this.disableMessageList1ChkBox.Text = "Disable message";
             this.disableMessageList1ChkBox.Click += new System.EventHandler(this.disableMessageList1ChkBox_Click);
+            this.list1SaveBtn.Location = new System.Drawing.Point(132, 84);
+            this.list1SaveBtn.Size = new System.Drawing.Size(100, 23);
+            this.list1SaveBtn.Name = "list1SaveBtn";
+            this.list1SaveBtn.Text = "Save changes";
+            this.list1SaveBtn.Click += new System.EventHandler(this.list1SaveBtn_Click);
             this.list1Search1NUD.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             this.list1Search1NUD.Visible = false;
             this.list1Search1NUD.Name = "list1Search1NUD";
@@ -563,6 +571,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             this.tabPage2.Controls.Add(this.nameList2TxtBox);
             this.tabPage2.Controls.Add(this.addrList2TxtBox);
             this.tabPage2.Controls.Add(this.disableMessageList2ChkBox);
+            this.tabPage2.Controls.Add(this.list2SaveBtn);
             this.tabPage2.Controls.Add(this.list2Search1NUD);
             this.tabPage2.Controls.Add(this.list2Search2NUD);
             this.tabPage2.Controls.Add(this.list2Search3NUD);
@@ -612,6 +621,11 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             this.disableMessageList2ChkBox.Location = new System.Drawing.Point(132, 58);
             this.disableMessageList2ChkBox.Name = "disableMessageList2ChkBox";
             this.disableMessageList2ChkBox.Text = "Disable message";
+            this.list2SaveBtn.Location = new System.Drawing.Point(132, 84);
+            this.list2SaveBtn.Size = new System.Drawing.Size(100, 23);
+            this.list2SaveBtn.Name = "list2SaveBtn";
+            this.list2SaveBtn.Text = "Save changes";
+            this.list2SaveBtn.Click += new System.EventHandler(this.list2SaveBtn_Click);
             this.list2Search1NUD.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             this.list2Search1NUD.Visible = false;
             this.list2Search1NUD.Name = "list2Search1NUD";
@@ -953,6 +967,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
         private System.Windows.Forms.TextBox nameList1TxtBox;
         private System.Windows.Forms.TextBox addrList1TxtBox;
         private System.Windows.Forms.CheckBox disableMessageList1ChkBox;
+        private System.Windows.Forms.Button list1SaveBtn;
         private System.Windows.Forms.NumericUpDown list1Search1NUD;
         private System.Windows.Forms.NumericUpDown list1Search2NUD;
         private System.Windows.Forms.NumericUpDown list1Search3NUD;
@@ -988,6 +1003,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
         private System.Windows.Forms.TextBox nameList2TxtBox;
         private System.Windows.Forms.TextBox addrList2TxtBox;
         private System.Windows.Forms.CheckBox disableMessageList2ChkBox;
+        private System.Windows.Forms.Button list2SaveBtn;
         private System.Windows.Forms.NumericUpDown list2Search1NUD;
         private System.Windows.Forms.NumericUpDown list2Search2NUD;
         private System.Windows.Forms.NumericUpDown list2Search3NUD;

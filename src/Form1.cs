@@ -311,6 +311,145 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             }
         }
 
+        /// <summary>
+        /// Writes the list-1 fields back at the address found by list1RTB_Click, at the same
+        /// offsets and widths as the read. The bytes that the read skips keep their values.
+        /// </summary>
+        private void list1SaveBtn_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(textBox1.Text)) //for making sure file exists first
+            {
+                MessageBox.Show("Open your PCSX2 save state file first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            // save changes here
+            using (BinaryWriter b = new BinaryWriter(File.OpenWrite(fileToPatch)))
+            {
+                if (addrList1TxtBox.Text != "")
+                {
+                    long currentPosition = Convert.ToUInt32(addrList1TxtBox.Text, 16);
+
+                    b.BaseStream.Position = currentPosition;
+                    b.Write((ushort)list1_1NUD.Value); // 0x00
+
+                    b.BaseStream.Position = currentPosition + 4;
+                    b.Write((byte)list1_2NUD.Value); // 0x04
+                    b.Write((byte)list1_3NUD.Value); // 0x05
+                    b.Write((byte)list1_4NUD.Value); // 0x06
+                    b.Write((byte)list1_5NUD.Value); // 0x07
+                    b.Write((byte)list1_6NUD.Value); // 0x08
+                    b.Write((byte)list1_7NUD.Value); // 0x09
+                    b.Write((byte)list1_8NUD.Value); // 0x0A
+                    b.Write((byte)list1_9NUD.Value); // 0x0B
+
+                    b.BaseStream.Position = currentPosition + 15;
+                    b.Write((byte)list1_11NUD.Value); // 0x0F
+                    b.Write((byte)list1_12NUD.Value); // 0x10
+                    b.Write((byte)list1_13NUD.Value); // 0x11
+                    b.Write((byte)list1_14NUD.Value); // 0x12
+
+                    b.BaseStream.Position = currentPosition + 20;
+                    b.Write((ushort)list1_15NUD.Value); // 0x14
+                    b.Write((ushort)list1_16NUD.Value); // 0x16
+                    b.Write((ushort)list1_17NUD.Value); // 0x18
+
+                    b.BaseStream.Position = currentPosition + 36;
+                    b.Write((ushort)list1_19NUD.Value); // 0x24
+                    b.Write((ushort)list1_20NUD.Value); // 0x26
+                    b.Write((ushort)list1_21NUD.Value); // 0x28
+
+                    b.BaseStream.Position = currentPosition + 52;
+                    b.Write((ushort)list1_23NUD.Value); // 0x34
+                    b.Write((ushort)list1_24NUD.Value); // 0x36
+                    b.Write((ushort)list1_25NUD.Value); // 0x38
+                    b.Write((ushort)list1_26NUD.Value); // 0x3A
+                    b.Write((ushort)list1_27NUD.Value); // 0x3C
+                    b.Write((ushort)list1_28NUD.Value); // 0x3E
+                }
+                else
+                {
+                    MessageBox.Show("Please select a name from the list to edit.  Nothing has been saved.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+            }
+
+            MessageBox.Show("Have finished saving your changes.  You can now do more editing if you'd like." +
+                "\n\n" +
+                "IMPORTANT:\n" +
+                "Don't forget to click the 'Create new Save State' button once you're finished with all your editing.",
+                "Finished saving",
+                MessageBoxButtons.OK,
+                MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// Writes the list-2 fields back at the address found by list2RTB_Click, at the same
+        /// offsets and widths as the read. The bytes that the read skips keep their values.
+        /// </summary>
+        private void list2SaveBtn_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(textBox1.Text)) //for making sure file exists first
+            {
+                MessageBox.Show("Open your PCSX2 save state file first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            // save changes here
+            using (BinaryWriter b = new BinaryWriter(File.OpenWrite(fileToPatch)))
+            {
+                if (addrList2TxtBox.Text != "")
+                {
+                    long currentPosition = Convert.ToUInt32(addrList2TxtBox.Text, 16);
+
+                    b.BaseStream.Position = currentPosition;
+                    b.Write((ushort)list2_1NUD.Value); // 0x00
+                    b.Write((ushort)list2_2NUD.Value); // 0x02
+                    b.Write((ushort)list2_3NUD.Value); // 0x04
+                    b.Write((ushort)list2_4NUD.Value); // 0x06
+                    b.Write((ushort)list2_5NUD.Value); // 0x08
+                    b.Write((ushort)list2_6NUD.Value); // 0x0A
+                    b.Write((ushort)list2_7NUD.Value); // 0x0C
+                    b.Write((ushort)list2_8NUD.Value); // 0x0E
+                    b.Write((ushort)list2_9NUD.Value); // 0x10
+                    b.Write((ushort)list2_10NUD.Value); // 0x12
+                    b.Write((ushort)list2_11NUD.Value); // 0x14
+                    b.Write((ushort)list2_12NUD.Value); // 0x16
+                    b.Write((ushort)list2_13NUD.Value); // 0x18
+                    b.Write((ushort)list2_14NUD.Value); // 0x1A
+                    b.Write((ushort)list2_15NUD.Value); // 0x1C
+                    b.Write((ushort)list2_16NUD.Value); // 0x1E
+                    b.Write((ushort)list2_17NUD.Value); // 0x20
+                    b.Write((ushort)list2_18NUD.Value); // 0x22
+                    b.Write((ushort)list2_19NUD.Value); // 0x24
+                    b.Write((ushort)list2_20NUD.Value); // 0x26
+                    b.Write((ushort)list2_21NUD.Value); // 0x28
+                    b.Write((ushort)list2_22NUD.Value); // 0x2A
+                    b.Write((ushort)list2_23NUD.Value); // 0x2C
+                    b.Write((ushort)list2_24NUD.Value); // 0x2E
+                    b.Write((ushort)list2_25NUD.Value); // 0x30
+                    b.Write((ushort)list2_26NUD.Value); // 0x32
+                    b.Write((ushort)list2_27NUD.Value); // 0x34
+                    b.Write((ushort)list2_28NUD.Value); // 0x36
+                    b.Write((ushort)list2_29NUD.Value); // 0x38
+                    b.Write((ushort)list2_30NUD.Value); // 0x3A
+                }
+                else
+                {
+                    MessageBox.Show("Please select a name from the list to edit.  Nothing has been saved.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+            }
+
+            MessageBox.Show("Have finished saving your changes.  You can now do more editing if you'd like." +
+                "\n\n" +
+                "IMPORTANT:\n" +
+                "Don't forget to click the 'Create new Save State' button once you're finished with all your editing.",
+                "Finished saving",
+                MessageBoxButtons.OK,
+                MessageBoxIcon.Information);
+        }
+
         private void disableMessageList1ChkBox_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Having this box checked will turn off the message you get every time you click on a name in this section." +

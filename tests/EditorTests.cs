@@ -65,9 +65,32 @@ namespace Tests
         public void EveryJobWaitsForAnOpenSaveState()
         {
             foreach (string handler in new[] { "list1RTB_Click", "list2RTB_Click", "list3RTB_Click", "list4RTB_Click", "list5RTB_Click",
-                "list3SaveBtn_Click", "list4SaveBtn_Click", "list5SaveBtn_Click",
+                "list1SaveBtn_Click", "list2SaveBtn_Click", "list3SaveBtn_Click", "list4SaveBtn_Click", "list5SaveBtn_Click",
                 "item1SaveBtn_Click_1", "createZipBtn_Click" })
                 Assert.Equal("Error: Open your PCSX2 save state file first", Click(handler).Single());
+        }
+
+        [Fact]
+        public void List1SavesACharactersStats()
+        {
+            byte[] memory = Open("regionUSAChkBox");
+            SaveWithoutLookUp(memory, 1);
+            LookUpAndSave(memory, 1, 3, 3407552 + 3 * 244, ("list1_1NUD", 0, 2),
+                ("list1_2NUD", 4, 1), ("list1_3NUD", 5, 1), ("list1_4NUD", 6, 1), ("list1_5NUD", 7, 1),
+                ("list1_6NUD", 8, 1), ("list1_7NUD", 9, 1), ("list1_8NUD", 10, 1), ("list1_9NUD", 11, 1),
+                ("list1_11NUD", 15, 1), ("list1_12NUD", 16, 1), ("list1_13NUD", 17, 1), ("list1_14NUD", 18, 1),
+                ("list1_15NUD", 20, 2), ("list1_16NUD", 22, 2), ("list1_17NUD", 24, 2),
+                ("list1_19NUD", 36, 2), ("list1_20NUD", 38, 2), ("list1_21NUD", 40, 2),
+                ("list1_23NUD", 52, 2), ("list1_24NUD", 54, 2), ("list1_25NUD", 56, 2),
+                ("list1_26NUD", 58, 2), ("list1_27NUD", 60, 2), ("list1_28NUD", 62, 2));
+        }
+
+        [Fact]
+        public void List2SavesACharactersStats()
+        {
+            byte[] memory = Open("regionJapanChkBox");
+            SaveWithoutLookUp(memory, 2);
+            LookUpAndSave(memory, 2, 5, 3334260 + 5 * 276, Enumerable.Range(1, 30).Select(i => ("list2_" + i + "NUD", (i - 1) * 2, 2)).ToArray());
         }
 
         [Fact]
