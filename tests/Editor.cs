@@ -58,7 +58,7 @@ namespace Tests
         /// <summary>Opens a new save state in the editor and ticks the region box. Returns its memory.</summary>
         protected byte[] Open(string region)
         {
-            Click("openSaveStateBtn_Click", SaveState());
+            Click("openSaveStateBtn", SaveState());
             Get<CheckBox>(region).Checked = true;
             return File.ReadAllBytes(Memory);
         }
@@ -91,14 +91,14 @@ namespace Tests
                 memory[at] = (byte)value;
                 if (field.width == 2) memory[at + 1] = (byte)(value >> 8);
             }
-            Assert.StartsWith("Finished saving: ", Click("list" + list + "SaveBtn_Click").Single());
+            Assert.StartsWith("Finished saving: ", Click("list" + list + "SaveBtn").Single());
             AssertMemory(memory);
         }
 
         /// <summary>A save before any line is looked up writes nothing.</summary>
         protected void SaveWithoutLookUp(byte[] memory, int list)
         {
-            Assert.StartsWith("Error: Please select a name from the list to edit.", Click("list" + list + "SaveBtn_Click").Single());
+            Assert.StartsWith("Error: Please select a name from the list to edit.", Click("list" + list + "SaveBtn").Single());
             AssertMemory(memory);
         }
 
@@ -107,12 +107,13 @@ namespace Tests
         {
             RichTextBox rtb = Get<RichTextBox>("list" + list + "RTB");
             rtb.Select(rtb.GetFirstCharIndexFromLine(line), 0);
-            return Click("list" + list + "RTB_Click", answers);
+            return Click("list" + list + "RTB", answers);
         }
 
-        protected List<string> Click(string handler, params string[] answers)
+        /// <summary>Clicks a control of Form1, so that the handler it is wired to runs.</summary>
+        protected List<string> Click(string control, params string[] answers)
         {
-            return Answer(() => typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }), answers);
+            return Answer(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(control), new object[] { EventArgs.Empty }), answers);
         }
 
         /// <summary>

@@ -18,8 +18,8 @@ namespace Tests
         [Fact]
         public void ItemListButtonsShareOneWindow()
         {
-            Click("itemListPage1Btn_Click");
-            Click("itemListPage3Btn_Click");
+            Click("itemListPage1Btn");
+            Click("itemListPage3Btn");
             Form2itemList1 window = Application.OpenForms.OfType<Form2itemList1>().Single();
             Assert.Equal("Item list", window.Text);
             window.Close();
@@ -28,9 +28,9 @@ namespace Tests
         [Fact]
         public void HelpButtonsShowTheirMessages()
         {
-            Assert.StartsWith("PCSX2 compatibility info...: This editor will work fine", Click("compatibilityBtn_Click").Single());
-            Assert.StartsWith("Important stat info!: To edit the HP and MP", Click("statInfoBtn_Click").Single());
-            Assert.StartsWith("Important!: Having this box checked", Click("disableMessageList1ChkBox_Click").Single());
+            Assert.StartsWith("PCSX2 compatibility info...: This editor will work fine", Click("compatibilityBtn").Single());
+            Assert.StartsWith("Important stat info!: To edit the HP and MP", Click("statInfoBtn").Single());
+            Assert.StartsWith("Important!: Having this box checked", Click("disableMessageList1ChkBox").Single());
         }
 
         [Fact]
@@ -42,10 +42,10 @@ namespace Tests
             File.WriteAllText(pcsx2, ini);
             File.WriteAllText(other, ini);
 
-            Assert.StartsWith("Important!: Have finished editing", Click("compatibilityFixBtn_Click", "OK", pcsx2).Last());
+            Assert.StartsWith("Important!: Have finished editing", Click("compatibilityFixBtn", "OK", pcsx2).Last());
             Assert.Equal(ini.Replace("Type = 2", "Type = 1").Replace("= true", "= false"), File.ReadAllText(pcsx2));
 
-            Assert.StartsWith("Error: This doesn't seem to be the correct file.", Click("compatibilityFixBtn_Click", "OK", other).Last());
+            Assert.StartsWith("Error: This doesn't seem to be the correct file.", Click("compatibilityFixBtn", "OK", other).Last());
             Assert.Equal(ini, File.ReadAllText(other));
             Directory.Delete(folder, true);
         }
@@ -53,7 +53,7 @@ namespace Tests
         [Fact]
         public void OpensTheSaveState()
         {
-            Assert.Single(Click("openSaveStateBtn_Click", ""));
+            Assert.Single(Click("openSaveStateBtn", ""));
             Assert.Equal("", Get<TextBox>("textBox1").Text);
 
             Open("regionUSAChkBox");
@@ -64,10 +64,10 @@ namespace Tests
         [Fact]
         public void EveryJobWaitsForAnOpenSaveState()
         {
-            foreach (string handler in new[] { "list1RTB_Click", "list2RTB_Click", "list3RTB_Click", "list4RTB_Click", "list5RTB_Click",
-                "list1SaveBtn_Click", "list2SaveBtn_Click", "list3SaveBtn_Click", "list4SaveBtn_Click", "list5SaveBtn_Click",
-                "item1SaveBtn_Click_1", "createZipBtn_Click" })
-                Assert.Equal("Error: Open your PCSX2 save state file first", Click(handler).Single());
+            foreach (string control in new[] { "list1RTB", "list2RTB", "list3RTB", "list4RTB", "list5RTB",
+                "list1SaveBtn", "list2SaveBtn", "list3SaveBtn", "list4SaveBtn", "list5SaveBtn",
+                "item1SaveBtn", "createZipBtn" })
+                Assert.Equal("Error: Open your PCSX2 save state file first", Click(control).Single());
         }
 
         [Fact]
@@ -125,14 +125,14 @@ namespace Tests
         {
             byte[] memory = Open("regionUSAChkBox");
             Get<NumericUpDown>("item1_MunnyNUD").Value = 4000000000;
-            Assert.StartsWith("Finished saving: ", Click("item1SaveBtn_Click_1").Single());
+            Assert.StartsWith("Finished saving: ", Click("item1SaveBtn").Single());
             System.BitConverter.GetBytes(4000000000).CopyTo(memory, 3407456);
             AssertMemory(memory);
 
             Get<CheckBox>("regionUSAChkBox").Checked = false;
             Get<CheckBox>("regionJapanChkBox").Checked = true;
             Get<NumericUpDown>("item1_MunnyNUD").Value = 123456;
-            Click("item1SaveBtn_Click_1");
+            Click("item1SaveBtn");
             System.BitConverter.GetBytes(123456u).CopyTo(memory, 3334000);
             AssertMemory(memory);
         }
@@ -144,11 +144,11 @@ namespace Tests
             LookUpAndSave(memory, 4, 1, 3338415 + 1, ("list4_StockAmountNUD", 0, 1));
             byte[] old = File.ReadAllBytes(p2s);
 
-            Assert.Equal("Saving canceled...", Click("createZipBtn_Click", "Cancel").Last().Split(':')[0]);
+            Assert.Equal("Saving canceled...", Click("createZipBtn", "Cancel").Last().Split(':')[0]);
             Assert.Equal(old, File.ReadAllBytes(p2s));
             Assert.True(Directory.Exists(WorkingFolder));
 
-            Assert.Equal(new[] { "Continue patching?...", "Important!" }, Click("createZipBtn_Click", "OK").Select(m => m.Split(':')[0]));
+            Assert.Equal(new[] { "Continue patching?...", "Important!" }, Click("createZipBtn", "OK").Select(m => m.Split(':')[0]));
             Application.DoEvents(); // takes the quit that Application.Exit posted, which would end the next dialog at once
             Assert.True(form.IsDisposed);
             Assert.False(Directory.Exists(WorkingFolder));
