@@ -12,8 +12,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Drives a shown Form1 as a user does: its handlers are called by reflection, and a timer
-    /// answers the message boxes and file dialogs that they open.
+    /// Drives a shown Form1 as a user does: its controls are clicked (by reflection, as they are
+    /// private), and a timer answers the message boxes and file dialogs that the handlers open.
     /// </summary>
     public abstract class Editor : IDisposable
     {
