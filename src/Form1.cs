@@ -27,8 +27,8 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string folder = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(ofd.FileName));
-                // ExtractToDirectory throws if the folder is already there. The fields are set only
-                // after it succeeds, so a failed open leaves the editor as it was.
+                // ExtractToDirectory throws if the folder already holds a file of the archive. The
+                // fields are set only after it succeeds, so a failed open leaves the editor as it was.
                 System.IO.Compression.ZipFile.ExtractToDirectory(ofd.FileName, folder);
 
                 zipPath = ofd.FileName;
