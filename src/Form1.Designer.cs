@@ -16,6 +16,13 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 return;
             }
 
+            if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
+            {
+                System.Windows.Forms.MessageBox.Show("Choose your region (USA or Japan) first", "Error",
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return;
+            }
+
             nameList5TxtBox.Text = "";
             System.Windows.Forms.RichTextBox rtb = list5RTB;
 
@@ -46,9 +53,13 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // The selected line must begin with three ASCII digits. Only its first three bytes are
-            // used, so a line shorter than three characters leaves too few entries for the indices
-            // below.
+            // used, so a line shorter than three characters, such as a blank one, looks up nothing.
             System.Collections.Generic.List<uint> list = new System.Collections.Generic.List<uint>(System.Linq.Enumerable.Select(System.Text.Encoding.ASCII.GetBytes(searchMagicText.ToCharArray()), v => System.Convert.ToUInt32(v)));
+            if (list.Count < 3)
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                return;
+            }
 
             list5Search1NUD.Value = list[0];
             list5Search2NUD.Value = list[1];
@@ -74,8 +85,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 {
                     startSearchSpot = 30367324;
                 }
-                // This check comes after the USA one, so Japan wins if both boxes are ticked. If
-                // neither is ticked, the search starts at offset 0.
+                // This check comes after the USA one, so Japan wins if both boxes are ticked.
                 if (regionJapanChkBox.Checked)
                 {
                     // get it the way we have to on JAP
@@ -186,6 +196,13 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 return;
             }
 
+            if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
+            {
+                System.Windows.Forms.MessageBox.Show("Choose your region (USA or Japan) first", "Error",
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                return;
+            }
+
             using (System.IO.BinaryWriter bw = new System.IO.BinaryWriter(System.IO.File.OpenWrite(fileToPatch)))
             {
 
@@ -197,8 +214,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                     varSpot = 3407456;
                 }
 
-                // Japan overrides USA if both are ticked. If neither is ticked, the money is
-                // written at offset 0.
+                // Japan overrides USA if both are ticked.
                 if (regionJapanChkBox.Checked)
                 {
                     varSpot = 3334000;

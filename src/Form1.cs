@@ -27,9 +27,18 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string folder = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(ofd.FileName));
-                // ExtractToDirectory throws if the folder already holds a file of the archive. The
+                // ExtractToDirectory throws if the folder already holds a file of the archive, as
+                // when the same save state is opened twice, or if it can't read the archive. The
                 // fields are set only after it succeeds, so a failed open leaves the editor as it was.
-                System.IO.Compression.ZipFile.ExtractToDirectory(ofd.FileName, folder);
+                try
+                {
+                    System.IO.Compression.ZipFile.ExtractToDirectory(ofd.FileName, folder);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Something happened and couldn't open your save state file.\n\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 zipPath = ofd.FileName;
                 destinationPath = folder;
@@ -49,6 +58,12 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             if (string.IsNullOrEmpty(textBox1.Text)) //for making sure file exists first
             {
                 MessageBox.Show("Open your PCSX2 save state file first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
+            {
+                MessageBox.Show("Choose your region (USA or Japan) first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -80,8 +95,13 @@ namespace Kingdom_Hearts_2_Editor__PS2_
 
             List<uint> uints = bytes.Select(v => Convert.ToUInt32(v)).ToList();
 
-            // The line must have at least three characters, or uints[2] throws
-            // ArgumentOutOfRangeException. Any text after the third character is ignored.
+            // A line shorter than three characters, such as a blank one, looks up nothing. Any text
+            // after the third character is ignored.
+            if (uints.Count < 3)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
             list1Search1NUD.Value = uints[0];
             list1Search2NUD.Value = uints[1];
             list1Search3NUD.Value = uints[2];
@@ -106,8 +126,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                     distanceMultiplier = 244;
                 }
                 // This check runs after the USA one, so if both boxes are checked the Japan values
-                // win. If neither is checked, both values stay 0 and every entry reads from offset
-                // 0 of the file.
+                // win.
                 if (regionJapanChkBox.Checked)
                 {
                     startPosition = 3334176;
@@ -201,6 +220,12 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 return;
             }
 
+            if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
+            {
+                MessageBox.Show("Choose your region (USA or Japan) first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             nameList2TxtBox.Text = "";
 
             // get the position of the cursor
@@ -223,6 +248,11 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             byte[] bytes = Encoding.ASCII.GetBytes(theName.ToCharArray());
 
             List<uint> uints = bytes.Select(v => Convert.ToUInt32(v)).ToList();
+            if (uints.Count < 3)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             list2Search1NUD.Value = uints[0];
             list2Search2NUD.Value = uints[1];
@@ -724,6 +754,12 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 return;
             }
 
+            if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
+            {
+                MessageBox.Show("Choose your region (USA or Japan) first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             nameList3TxtBox.Text = "";
 
             // get the position of the cursor
@@ -746,6 +782,11 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             byte[] bytes = Encoding.ASCII.GetBytes(theName.ToCharArray()); // name from list
 
             List<uint> uints = bytes.Select(v => Convert.ToUInt32(v)).ToList();
+            if (uints.Count < 3)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             list3Search1NUD.Value = uints[0];
             list3Search2NUD.Value = uints[1];
@@ -942,6 +983,12 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 return;
             }
 
+            if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
+            {
+                MessageBox.Show("Choose your region (USA or Japan) first", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             nameList4TxtBox.Text = "";
 
             // get the position of the cursor
@@ -964,6 +1011,11 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             byte[] bytes = Encoding.ASCII.GetBytes(theName.ToCharArray());
 
             List<uint> uints = bytes.Select(v => Convert.ToUInt32(v)).ToList();
+            if (uints.Count < 3)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             list4Search1NUD.Value = uints[0];
             list4Search2NUD.Value = uints[1];

@@ -56,9 +56,13 @@ namespace Tests
             Assert.Single(Click("openSaveStateBtn", ""));
             Assert.Equal("", Get<TextBox>("textBox1").Text);
 
-            Open("regionUSAChkBox");
+            byte[] memory = Open("regionUSAChkBox");
             Assert.Equal(p2s, Get<TextBox>("textBox1").Text);
-            Assert.Equal(32 * 1024 * 1024, new FileInfo(Memory).Length);
+            Assert.Equal(32 * 1024 * 1024, memory.Length);
+
+            Assert.StartsWith("Error: Something happened and couldn't open", Click("openSaveStateBtn", p2s).Last());
+            Assert.Equal(p2s, Get<TextBox>("textBox1").Text);
+            AssertMemory(memory);
         }
 
         [Fact]
@@ -68,6 +72,33 @@ namespace Tests
                 "list1SaveBtn", "list2SaveBtn", "list3SaveBtn", "list4SaveBtn", "list5SaveBtn",
                 "item1SaveBtn", "createZipBtn" })
                 Assert.Equal("Error: Open your PCSX2 save state file first", Click(control).Single());
+        }
+
+        [Fact]
+        public void LookUpsAndTheMoneyWaitForARegion()
+        {
+            Click("openSaveStateBtn", SaveState());
+            byte[] memory = File.ReadAllBytes(Memory);
+            for (int list = 1; list <= 5; list++)
+            {
+                Assert.Equal("Error: Choose your region (USA or Japan) first", ClickLine(list, 3).Single());
+                Assert.Equal("", Get<TextBox>("addrList" + list + "TxtBox").Text);
+            }
+            Assert.Equal("Error: Choose your region (USA or Japan) first", Click("item1SaveBtn").Single());
+            AssertMemory(memory);
+        }
+
+        [Fact]
+        public void ABlankLineLooksUpNothing()
+        {
+            byte[] memory = Open("regionUSAChkBox");
+            for (int list = 1; list <= 5; list++)
+            {
+                Get<RichTextBox>("list" + list + "RTB").AppendText("\n");
+                ClickLine(list, 3);
+                Assert.Empty(ClickLine(list, 10));
+                SaveWithoutLookUp(memory, list);
+            }
         }
 
         [Fact]
