@@ -1,36 +1,42 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Linq;
+using System.Text;
+using System.Collections.Generic;
+
 namespace Kingdom_Hearts_2_Editor__PS2_
 {
     partial class Form1
     {
-        private void list5RTB_Click(object sender, System.EventArgs e)
+        private void list5RTB_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(textBox1.Text))
             {
-                System.Windows.Forms.MessageBox.Show("Open your PCSX2 save state file first", "Error",
-                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBox.Show("Open your PCSX2 save state file first", "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
             {
-                System.Windows.Forms.MessageBox.Show("Choose your region (USA or Japan) first", "Error",
-                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBox.Show("Choose your region (USA or Japan) first", "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             nameList5TxtBox.Text = "";
-            System.Windows.Forms.RichTextBox rtb = list5RTB;
 
             //Get the first character index from current line
-            int first = rtb.GetFirstCharIndexOfCurrentLine();
+            int first = list5RTB.GetFirstCharIndexOfCurrentLine();
 
             //Get the current line number with GetLineFromCharIndex
-            int index = rtb.GetLineFromCharIndex(first);
+            int line = list5RTB.GetLineFromCharIndex(first);
 
             //Select the complete current line
-            rtb.Select(first, rtb.Lines[index].Length);
+            list5RTB.Select(first, list5RTB.Lines[line].Length);
 
-            nameList5TxtBox.Text = rtb.SelectedText;
+            nameList5TxtBox.Text = list5RTB.SelectedText;
 
             // clear
 
@@ -42,17 +48,17 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             list5Search4MultiplierNUD.Value = 0;
 
             // time to find it
-            string searchMagicText = nameList5TxtBox.Text;
+            string theName = nameList5TxtBox.Text;
 
             // loading cursor
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            Cursor.Current = Cursors.WaitCursor;
 
             // The selected line must begin with three ASCII digits. Only its first three bytes are
             // used, so a line shorter than three characters, such as a blank one, looks up nothing.
-            System.Collections.Generic.List<uint> list = new System.Collections.Generic.List<uint>(System.Linq.Enumerable.Select(System.Text.Encoding.ASCII.GetBytes(searchMagicText.ToCharArray()), v => System.Convert.ToUInt32(v)));
+            List<uint> list = Encoding.ASCII.GetBytes(theName.ToCharArray()).Select(v => Convert.ToUInt32(v)).ToList();
             if (list.Count < 3)
             {
-                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                Cursor.Current = Cursors.Default;
                 return;
             }
 
@@ -71,7 +77,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
 
             list5Search4MultiplierNUD.Value = list5Search1NUD.Value + list5Search2NUD.Value + list5Search3NUD.Value;
 
-            using (System.IO.BinaryReader br = new System.IO.BinaryReader(System.IO.File.OpenRead(fileToPatch)))
+            using (BinaryReader br = new BinaryReader(File.OpenRead(fileToPatch)))
             {
 
                 // set start spot
@@ -101,9 +107,9 @@ namespace Kingdom_Hearts_2_Editor__PS2_
 
                 }
 
-                // calculate search limit
+                // calculate how far the item is past the start spot
 
-                int endSearchSpot = (int)list5Search4MultiplierNUD.Value * 0x18;
+                int finalMultiplier = (int)list5Search4MultiplierNUD.Value * 0x18;
 
                 // Each item record is 0x18 (24) bytes, so item 42 sits 42 * 24 = 1008 bytes past
                 // the table start.
@@ -113,7 +119,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
 
                 long searchSpot = br.BaseStream.Position;
 
-                searchSpot += endSearchSpot;
+                searchSpot += finalMultiplier;
 
                 br.BaseStream.Position = searchSpot;
 
@@ -127,34 +133,34 @@ namespace Kingdom_Hearts_2_Editor__PS2_
 
                 // The save handler parses this hex text back into the address. It is the only link
                 // between finding an item and saving it.
-                addrList5TxtBox.Text = searchSpot.ToString("X8"); ;
+                addrList5TxtBox.Text = searchSpot.ToString("X8");
 
 
             }
 
             // restore cursor
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+            Cursor.Current = Cursors.Default;
 
             // lets message user to continue editing
             if (!disableMessageList5ChkBox.Checked)
             {
-                System.Windows.Forms.MessageBox.Show("Found your item so you can start editing now.\n\nDon't forget to click the 'Save changes' button for each item you edit.", "Important!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                MessageBox.Show("Found your item so you can start editing now.\n\nDon't forget to click the 'Save changes' button for each item you edit.", "Important!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
         }
 
-        private void list5SaveBtn_Click(object sender, System.EventArgs e)
+        private void list5SaveBtn_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(textBox1.Text))
             {
-                System.Windows.Forms.MessageBox.Show("Open your PCSX2 save state file first", "Error",
-                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBox.Show("Open your PCSX2 save state file first", "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             // OpenWrite does not truncate, so only the bytes written below change. The file is
             // opened even when no address is set.
-            using (System.IO.BinaryWriter bw = new System.IO.BinaryWriter(System.IO.File.OpenWrite(fileToPatch)))
+            using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(fileToPatch)))
             {
                 // The address box is cleared at the start of every lookup, so it is empty until a
                 // lookup completes.
@@ -162,7 +168,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 {
 
                     // save the stuff
-                    long addrToEdit = System.Convert.ToUInt32(addrList5TxtBox.Text, 16);
+                    long addrToEdit = Convert.ToUInt32(addrList5TxtBox.Text, 16);
 
                     bw.BaseStream.Position = addrToEdit;
                     // Casting a decimal to byte or ushort throws OverflowException when the value
@@ -173,54 +179,54 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 }
                 else
                 {
-                    System.Windows.Forms.MessageBox.Show("Please select a name from the list to edit.  Nothing has been saved.", "Error",
-                   System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    MessageBox.Show("Please select a name from the list to edit.  Nothing has been saved.", "Error",
+                   MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
 
-            System.Windows.Forms.MessageBox.Show("Have finished saving your changes.  You can now do more editing if you'd like.\n\nIMPORTANT:\nDon't forget to click the 'Create new Save State' button once you're finished with all your editing.", "Finished saving", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+            MessageBox.Show("Have finished saving your changes.  You can now do more editing if you'd like.\n\nIMPORTANT:\nDon't forget to click the 'Create new Save State' button once you're finished with all your editing.", "Finished saving", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void item1SaveBtn_Click_1(object sender, System.EventArgs e)
+        private void item1SaveBtn_Click_1(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(textBox1.Text))
             {
-                System.Windows.Forms.MessageBox.Show("Open your PCSX2 save state file first", "Error",
-                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBox.Show("Open your PCSX2 save state file first", "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             if (!regionUSAChkBox.Checked && !regionJapanChkBox.Checked)
             {
-                System.Windows.Forms.MessageBox.Show("Choose your region (USA or Japan) first", "Error",
-                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBox.Show("Choose your region (USA or Japan) first", "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            using (System.IO.BinaryWriter bw = new System.IO.BinaryWriter(System.IO.File.OpenWrite(fileToPatch)))
+            using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(fileToPatch)))
             {
 
                 // set offset spots
-                int varSpot = 0;
+                int munnySpot = 0;
 
                 if (regionUSAChkBox.Checked)
                 {
-                    varSpot = 3407456;
+                    munnySpot = 3407456;
                 }
 
                 // Japan overrides USA if both are ticked.
                 if (regionJapanChkBox.Checked)
                 {
-                    varSpot = 3334000;
+                    munnySpot = 3334000;
                 }
 
-                bw.BaseStream.Position = varSpot;
+                bw.BaseStream.Position = munnySpot;
                 // Money is stored as a 4-byte little-endian unsigned value.
                 bw.Write((uint)item1_MunnyNUD.Value);
             }
 
-            System.Windows.Forms.MessageBox.Show("Have finished saving your changes.  You can now do more editing if you'd like.\n\nIMPORTANT:\nDon't forget to click the 'Create new Save State' button once you're finished with all your editing.", "Finished saving", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+            MessageBox.Show("Have finished saving your changes.  You can now do more editing if you'd like.\n\nIMPORTANT:\nDon't forget to click the 'Create new Save State' button once you're finished with all your editing.", "Finished saving", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }
