@@ -72,11 +72,8 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             // get the position of the cursor
             int index = list1RTB.GetFirstCharIndexOfCurrentLine();
             int line = list1RTB.GetLineFromCharIndex(index);
-            int start = index;
-            // Select takes a start and a length, so "end" is the length of the current line, and
-            // the whole line gets selected.
-            int end = list1RTB.Lines[line].Length;
-            list1RTB.Select(start, end);
+            int length = list1RTB.Lines[line].Length;
+            list1RTB.Select(index, length);
 
             // now can finally get text from the text box!
             nameList1TxtBox.Text = list1RTB.SelectedText;
@@ -231,9 +228,8 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             // get the position of the cursor
             int index = list2RTB.GetFirstCharIndexOfCurrentLine();
             int line = list2RTB.GetLineFromCharIndex(index);
-            int start = index;
-            int end = list2RTB.Lines[line].Length;
-            list2RTB.Select(start, end);
+            int length = list2RTB.Lines[line].Length;
+            list2RTB.Select(index, length);
 
             // now can finally get text from the text box!
             nameList2TxtBox.Text = list2RTB.SelectedText;
@@ -558,17 +554,15 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             }
 
             // after editing is done, create a new zip file patch version
-            var startPath = destinationPath;
-            var zipPath2 = zipPath;
             // The archive holds the folder's contents, not the folder itself. This step must come
             // before the folder is deleted below.
-            System.IO.Compression.ZipFile.CreateFromDirectory(startPath, zipPath2);
+            System.IO.Compression.ZipFile.CreateFromDirectory(destinationPath, zipPath);
 
 
             // after creating the new zip patched save state file, delete the entire temp folder
             try
             {
-                System.IO.DirectoryInfo di = new DirectoryInfo(destinationPath);
+                DirectoryInfo di = new DirectoryInfo(destinationPath);
                 // The read-only flag is cleared on the folder itself before the recursive delete.
                 // A failure here only warns, because the archive has already been written.
                 di.Attributes &= ~FileAttributes.ReadOnly;
@@ -613,7 +607,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             if (closingTestNUD.Value == 0)
             {
                 // ask yes or no first
-                DialogResult dialogResultTT = MessageBox.Show("If you close the editor this way, any changes you made with the editor won't be saved." +
+                DialogResult dialogResult = MessageBox.Show("If you close the editor this way, any changes you made with the editor won't be saved." +
                     "  If you want to save any changes into your save state file, click the 'Cancel' button and click the 'Create new Save State file' button instead." +
                     "\n\n" +
                     "Click 'OK' if you want to proceed with closing the editor." +
@@ -624,7 +618,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                     MessageBoxIcon.Information);
 
                 // do stuff depending on if user clicks ok or cancel
-                if (dialogResultTT == DialogResult.Cancel)
+                if (dialogResult == DialogResult.Cancel)
                 {
                     MessageBox.Show(
                         "You have canceled closing the editor.",
@@ -641,7 +635,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
                 {
                     try
                     {
-                        System.IO.DirectoryInfo di = new DirectoryInfo(destinationPath);
+                        DirectoryInfo di = new DirectoryInfo(destinationPath);
                         di.Attributes &= ~FileAttributes.ReadOnly;
                         di.Delete(true);
                     }
@@ -765,9 +759,8 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             // get the position of the cursor
             int index = list3RTB.GetFirstCharIndexOfCurrentLine();
             int line = list3RTB.GetLineFromCharIndex(index);
-            int start = index;
-            int end = list3RTB.Lines[line].Length;
-            list3RTB.Select(start, end);
+            int length = list3RTB.Lines[line].Length;
+            list3RTB.Select(index, length);
 
             // now can finally get text from the text box!
             nameList3TxtBox.Text = list3RTB.SelectedText;
@@ -936,8 +929,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
         private void itemListPage1Btn_Click(object sender, EventArgs e)
         {
             // the safest and fewest problem way to go is check 
-            Form2itemList1 chk = Application.OpenForms.OfType<Form2itemList1>().Select(t => t).
-                FirstOrDefault();
+            Form2itemList1 chk = Application.OpenForms.OfType<Form2itemList1>().FirstOrDefault();
             if (chk != null)
             {
                 // i.e. don't show new window; just refocus on current open one
@@ -957,8 +949,7 @@ namespace Kingdom_Hearts_2_Editor__PS2_
         private void itemListPage3Btn_Click(object sender, EventArgs e)
         {
             // the safest and fewest problem way to go is check 
-            Form2itemList1 chk = Application.OpenForms.OfType<Form2itemList1>().Select(t => t).
-                FirstOrDefault();
+            Form2itemList1 chk = Application.OpenForms.OfType<Form2itemList1>().FirstOrDefault();
             if (chk != null)
             {
                 // i.e. don't show new window; just refocus on current open one
@@ -994,9 +985,8 @@ namespace Kingdom_Hearts_2_Editor__PS2_
             // get the position of the cursor
             int index = list4RTB.GetFirstCharIndexOfCurrentLine();
             int line = list4RTB.GetLineFromCharIndex(index);
-            int start = index;
-            int end = list4RTB.Lines[line].Length;
-            list4RTB.Select(start, end);
+            int length = list4RTB.Lines[line].Length;
+            list4RTB.Select(index, length);
 
             // now can finally get text from the text box!
             nameList4TxtBox.Text = list4RTB.SelectedText;
